@@ -51,7 +51,7 @@ namespace UiPath
             // "Framework/Process.xaml". The collapse must run first, because swapping first would
             // leave "//", which matches no key. A null path stays null through both ?. calls,
             // matches nothing and reaches the final return null.
-            relativePath = relativePath?.Replace(('\\').ToString() + ('\\').ToString(), ('\\').ToString())?.Replace('\\', '/');
+            relativePath = relativePath?.Replace(@"\\", @"\")?.Replace('\\', '/');
             // Matching is exact and case-sensitive with ==, so the path must be relative to the
             // project root with no leading "./" or "/" and the same letter case as the file. A
             // differently cased or rooted path falls through to null.
