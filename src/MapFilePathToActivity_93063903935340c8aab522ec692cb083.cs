@@ -4,7 +4,6 @@ using System.Activities.Hosting;
 using System.Activities.Presentation;
 using System.Activities.Presentation.Hosting;
 using System.Activities.Presentation.Metadata;
-using System.Activities.Walker;
 using System.Activities.Core.Presentation;
 using System.Activities.XamlIntegration;
 using System.Activities.Statements;
